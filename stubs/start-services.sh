@@ -9,7 +9,7 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command
   DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete xvfb mariadb-server
 fi
 
-mariadb-admin ping >/dev/null 2>&1 || service mariadb start
+mariadb-admin ping >/dev/null 2>&1 || service mariadb start >/dev/null 2>&1 </dev/null
 mariadb < db/schema.sql
 mariadb < db/sample.sql
 
