@@ -14,6 +14,6 @@ mariadb < db/schema.sql
 mariadb < db/sample.sql
 
 if ! python3 -c "import urllib.request; urllib.request.urlopen('http://127.0.0.1/flow-fed/preferences')" 2>/dev/null; then
-  (cd stubs/flow && nohup python3 -m http.server 80 --bind 127.0.0.1 >/dev/null 2>&1 &)
+  nohup python3 -m http.server 80 --bind 127.0.0.1 --directory stubs/flow >/dev/null 2>&1 &
   sleep 1
 fi
