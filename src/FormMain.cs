@@ -182,16 +182,25 @@ namespace HeadshotsExporter
 
         /// <summary>
         /// This runs on the UI thread, so the window does not process input until it returns. The
-        /// folder is created before connecting, even if the connection then fails.
+        /// folder is created before connecting, even if the connection then fails; a folder that
+        /// cannot be created fails the export.
         /// </summary>
         private bool exportHeadshots()
         {
             // Check folder exists and create if not
-            DirectoryInfo di = new DirectoryInfo(Globals.HSFolder);
-            if (!di.Exists)
+            try
             {
-                di.Create();
-                BLSoft.ErrorLog.Log("Export Headshots - create target folder '" + Globals.HSFolder + "'");
+                DirectoryInfo di = new DirectoryInfo(Globals.HSFolder);
+                if (!di.Exists)
+                {
+                    di.Create();
+                    BLSoft.ErrorLog.Log("Export Headshots - create target folder '" + Globals.HSFolder + "'");
+                }
+            }
+            catch (Exception ex)
+            {
+                ErrorLog.Log(ErrorLogType.Error, "Export failed. Reason: Could not create target folder '" + Globals.HSFolder + "' - " + ex.Message);
+                return false;
             }
 
             // connect to DB

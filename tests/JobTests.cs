@@ -147,12 +147,19 @@ public class JobTests
     }
 
     [Fact]
-    public void Export_UnreachableServerFails()
+    public void Export_UnreachableServerOrUncreatableFolderFails()
     {
         using (FormMain form = LoadMain(NewFolder()))
         {
             Globals.MySQLPort = "1";
             Call(form, "DBInit");
+            Assert.False((bool)Call(form, "exportHeadshots"));
+        }
+        // The folder would sit under a file, so it cannot be created.
+        string file = Path.Combine(NewFolder(), "file");
+        File.WriteAllText(file, "");
+        using (FormMain form = LoadMain(Path.Combine(file, "out")))
+        {
             Assert.False((bool)Call(form, "exportHeadshots"));
         }
     }
