@@ -34,7 +34,7 @@ namespace HeadshotsExporter
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.TbxDatabase = new System.Windows.Forms.TextBox();
-            this.TbxXpfFile = new System.Windows.Forms.TextBox();
+            this.TbxHSFolder = new System.Windows.Forms.TextBox();
             this.statusStripMain = new System.Windows.Forms.StatusStrip();
             this.statusDateTime = new System.Windows.Forms.ToolStripStatusLabel();
             this.statusLblMsg = new System.Windows.Forms.ToolStripStatusLabel();
@@ -99,15 +99,15 @@ namespace HeadshotsExporter
             this.TbxDatabase.Size = new System.Drawing.Size(394, 20);
             this.TbxDatabase.TabIndex = 60;
             // 
-            // TbxXpfFile
+            // TbxHSFolder
             // 
-            this.TbxXpfFile.BackColor = System.Drawing.Color.LemonChiffon;
-            this.TbxXpfFile.ForeColor = System.Drawing.Color.Black;
-            this.TbxXpfFile.Location = new System.Drawing.Point(85, 151);
-            this.TbxXpfFile.Name = "TbxXpfFile";
-            this.TbxXpfFile.ReadOnly = true;
-            this.TbxXpfFile.Size = new System.Drawing.Size(394, 20);
-            this.TbxXpfFile.TabIndex = 61;
+            this.TbxHSFolder.BackColor = System.Drawing.Color.LemonChiffon;
+            this.TbxHSFolder.ForeColor = System.Drawing.Color.Black;
+            this.TbxHSFolder.Location = new System.Drawing.Point(85, 151);
+            this.TbxHSFolder.Name = "TbxHSFolder";
+            this.TbxHSFolder.ReadOnly = true;
+            this.TbxHSFolder.Size = new System.Drawing.Size(394, 20);
+            this.TbxHSFolder.TabIndex = 61;
             // 
             // statusStripMain
             // 
@@ -248,7 +248,7 @@ namespace HeadshotsExporter
             this.ClientSize = new System.Drawing.Size(484, 235);
             this.Controls.Add(this.statusStripMain);
             this.Controls.Add(this.menuStripMain);
-            this.Controls.Add(this.TbxXpfFile);
+            this.Controls.Add(this.TbxHSFolder);
             this.Controls.Add(this.TbxDatabase);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label2);
@@ -277,7 +277,7 @@ namespace HeadshotsExporter
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox TbxDatabase;
-        private System.Windows.Forms.TextBox TbxXpfFile;
+        private System.Windows.Forms.TextBox TbxHSFolder;
         private System.Windows.Forms.StatusStrip statusStripMain;
         private System.Windows.Forms.ToolStripStatusLabel statusDateTime;
         private System.Windows.Forms.ToolStripStatusLabel statusLblMsg;

@@ -73,7 +73,7 @@ namespace HeadshotsExporter
             }
             // Update display
             TbxDatabase.Text = Globals.MySQLServer + "->" + Globals.DatabaseName;
-            TbxXpfFile.Text = Globals.HSFolder;
+            TbxHSFolder.Text = Globals.HSFolder;
             //
             timerClock_Tick(null, null);
             // The tick handler was called once directly so the clock shows before the first 500 ms
@@ -421,7 +421,7 @@ namespace HeadshotsExporter
             if (DialogResult.OK == dlg.ShowDialog())
             {
                 // Update display
-                TbxXpfFile.Text = Globals.HSFolder;
+                TbxHSFolder.Text = Globals.HSFolder;
                 // close connection if open 
                 if (m_dbConn.State != ConnectionState.Closed) { DBDisconnect(); }
                 // display DB name

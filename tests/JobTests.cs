@@ -50,7 +50,7 @@ public class JobTests
         using (FormMain form = LoadMain(folder))
         {
             Assert.Equal("localhost->election_fed", Field<TextBox>(form, "TbxDatabase").Text);
-            Assert.Equal(folder, Field<TextBox>(form, "TbxXpfFile").Text);
+            Assert.Equal(folder, Field<TextBox>(form, "TbxHSFolder").Text);
         }
     }
 
