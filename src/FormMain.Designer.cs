@@ -30,7 +30,7 @@ namespace HeadshotsExporter
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
-            this.BtnImport = new System.Windows.Forms.Button();
+            this.BtnExport = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.TbxDatabase = new System.Windows.Forms.TextBox();
@@ -56,16 +56,16 @@ namespace HeadshotsExporter
             this.menuStripMain.SuspendLayout();
             this.SuspendLayout();
             // 
-            // BtnImport
+            // BtnExport
             // 
-            this.BtnImport.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BtnImport.Location = new System.Drawing.Point(142, 56);
-            this.BtnImport.Name = "BtnImport";
-            this.BtnImport.Size = new System.Drawing.Size(200, 48);
-            this.BtnImport.TabIndex = 1;
-            this.BtnImport.Text = "Export Headshots";
-            this.BtnImport.UseVisualStyleBackColor = true;
-            this.BtnImport.Click += new System.EventHandler(this.BtnImport_Click);
+            this.BtnExport.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BtnExport.Location = new System.Drawing.Point(142, 56);
+            this.BtnExport.Name = "BtnExport";
+            this.BtnExport.Size = new System.Drawing.Size(200, 48);
+            this.BtnExport.TabIndex = 1;
+            this.BtnExport.Text = "Export Headshots";
+            this.BtnExport.UseVisualStyleBackColor = true;
+            this.BtnExport.Click += new System.EventHandler(this.BtnExport_Click);
             // 
             // label2
             // 
@@ -252,7 +252,7 @@ namespace HeadshotsExporter
             this.Controls.Add(this.TbxDatabase);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.BtnImport);
+            this.Controls.Add(this.BtnExport);
             this.ForeColor = System.Drawing.Color.Black;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -273,7 +273,7 @@ namespace HeadshotsExporter
 
         #endregion
 
-        private System.Windows.Forms.Button BtnImport;
+        private System.Windows.Forms.Button BtnExport;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox TbxDatabase;

@@ -99,12 +99,12 @@ namespace HeadshotsExporter
         //
         // Private Methods
         //
-        private void BtnImport_Click(object sender, EventArgs e)
+        private void BtnExport_Click(object sender, EventArgs e)
         {
             // The button stays disabled until the export returns, which stops a second export from
             // starting on the same connection and command.
             this.Cursor = Cursors.WaitCursor;
-            BtnImport.Enabled = false;
+            BtnExport.Enabled = false;
             //
             statusMsg("Exporting Headshots from database. Please wait...");
             if (exportHeadshots())
@@ -123,7 +123,7 @@ namespace HeadshotsExporter
             }
 
             this.Cursor = Cursors.Default;
-            BtnImport.Enabled = true;
+            BtnExport.Enabled = true;
         }
 
         // Replace special characters in text string that may harm SQL query syntax.
